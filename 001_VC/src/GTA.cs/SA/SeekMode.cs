@@ -1,0 +1,9 @@
+namespace GTA.SA
+{
+    public enum SeekMode
+    {
+        SEEK_SET = 0,
+        SEEK_CUR = 1,
+        SEEK_END = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace GTA
+{
+    public enum StatusTextType : int
+    {
+        Number,
+        Line
+    }
+}

@@ -1,0 +1,8 @@
+namespace GTA
+{
+    public enum TimerType : int
+    {
+        Up,
+        Down
+    }
+}

@@ -1,0 +1,9 @@
+namespace GTA.SA
+{
+    public enum WeaponSkill : byte
+    {
+        POOR = 0,
+        GANGSTER = 1,
+        HITMAN = 2
+    }
+}

@@ -1,0 +1,11 @@
+using System.Dynamic;
+
+namespace GTA
+{
+    namespace VC {
+        class Variables
+        {
+            public static int StringLenght = 8;
+        }
+    }
+}
