@@ -213,7 +213,7 @@ namespace GTA.Generator
         }
 
         [Obsolete]
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             return base.Equals(obj);
         }

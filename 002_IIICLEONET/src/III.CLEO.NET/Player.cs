@@ -1,4 +1,5 @@
 using System;
+using GTA.Generator;
 
 namespace GTA
 {
@@ -103,12 +104,12 @@ namespace GTA
             return this;
         }
 
-        public Player get_mission_vehicle<T>(T hVehicle) where T : Core.Vehicle<T>
+        public Player get_mission_vehicle<T>(T hVehicle) where T : Vehicle<T>
         {
             Core.Script.AppendLine("00DA: {0} = player {1} car", Core.Variable.check_OUT_Variable(hVehicle), this);
             return this;
         }
-        public Player get_current_vehicle<T>(T hVehicle) where T : Core.Vehicle<T>
+        public Player get_current_vehicle<T>(T hVehicle) where T : Vehicle<T>
         {
             Core.Script.AppendLine("03C1: {0} = player {1} car_no_save", Core.Variable.check_OUT_Variable(hVehicle), this);
             return this;
@@ -168,7 +169,7 @@ namespace GTA
             return this;
         }
 
-        public Player put_into_vehicle<T>(Core.Vehicle<T> hVehicle) where T : Core.Vehicle<T>
+        public Player put_into_vehicle<T>(Vehicle<T> hVehicle) where T : Vehicle<T>
         {
             Core.Script.AppendLine("0369: put_player {0} in_car {1}", this, hVehicle);
             return this;
@@ -315,7 +316,7 @@ namespace GTA
             return new Condition("023A:     player {0} colliding_with_object {1} on_foot", this, hObject);
         }
 
-        public Condition is_in_vehicle<T>(Core.Vehicle<T> hVehicle) where T : Core.Vehicle<T>
+        public Condition is_in_vehicle<T>(Vehicle<T> hVehicle) where T : Vehicle<T>
         {
             return new Condition("00DC:     player {0} driving {1}", this, hVehicle);
         }
@@ -399,15 +400,15 @@ namespace GTA
             return new Condition("00FD:     player {0} sphere {1} near_actor {2} radius {3} {4} {5} in_car", this, sphere_bool, hActor, radius_x, radius_y, radius_z);
         }
 
-        public Condition is_near_vehicle_3d<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_z, Float radius_y) where T : Core.Vehicle<T>
+        public Condition is_near_vehicle_3d<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_z, Float radius_y) where T : Vehicle<T>
         {
             return new Condition("01FF:     player {0} near_car {1} radius {2} {3} {4} sphere {5}", this, hVehicle, radius_x, radius_y, radius_z, sphere_bool);
         }
-        public Condition is_near_vehicle_3d_on_foot<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_z, Float radius_y) where T : Core.Vehicle<T>
+        public Condition is_near_vehicle_3d_on_foot<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_z, Float radius_y) where T : Vehicle<T>
         {
             return new Condition("0200:     player {0} near_car {1} radius {2} {3} {4} sphere {5} on_foot", this, hVehicle, radius_x, radius_y, radius_z, sphere_bool);
         }
-        public Condition is_near_vehicle_3d_in_vehicle<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_z, Float radius_y) where T : Core.Vehicle<T>
+        public Condition is_near_vehicle_3d_in_vehicle<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_z, Float radius_y) where T : Vehicle<T>
         {
             return new Condition("0201:     player {0} near_car {1} radius {2} {3} {4} sphere {5} in_car", this, hVehicle, radius_x, radius_y, radius_z, sphere_bool);
         }
@@ -504,15 +505,15 @@ namespace GTA
         {
             return new Condition("00EB:     player {0} sphere {1} near_actor {2} radius {3} {4}", this, sphere_bool, hActor, radius_x, radius_y);
         }
-        public Condition is_near_vehicle_2d<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_y) where T : Core.Vehicle<T>
+        public Condition is_near_vehicle_2d<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_y) where T : Vehicle<T>
         {
             return new Condition("01FC:     player {0} near_car {1} radius {2} {3} sphere {4}", this, hVehicle, radius_x, radius_y, sphere_bool);
         }
-        public Condition is_near_vehicle_2d_on_foot<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_y) where T : Core.Vehicle<T>
+        public Condition is_near_vehicle_2d_on_foot<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_y) where T : Vehicle<T>
         {
             return new Condition("01FD:     player {0} near_car {1} radius {2} {3} sphere {4} on_foot", this, hVehicle, radius_x, radius_y, sphere_bool);
         }
-        public Condition is_near_vehicle_2d_in_vehicle<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_y) where T : Core.Vehicle<T>
+        public Condition is_near_vehicle_2d_in_vehicle<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_y) where T : Vehicle<T>
         {
             return new Condition("01FE:     player {0} near_car {1} radius {2} {3} sphere {4} in_car", this, hVehicle, radius_x, radius_y, sphere_bool);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using GTA.Generator;
+using static GTA.Generator.Generator;
 
 /*
  *  Class representing the Actor class from Sanny Builder
@@ -26,7 +27,7 @@ namespace GTA
         {
             get
             {
-                if (any_actor == null)
+                if (any_actor is null)
                 {
                     any_actor = local_var<Actor>(0);
                     any_actor.SetDisplayName(0, "-1");

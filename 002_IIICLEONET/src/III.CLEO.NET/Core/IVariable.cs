@@ -1,0 +1,9 @@
+namespace GTA.Core
+{
+    /// <summary>
+    /// Marks the types that are script variables.
+    /// </summary>
+    public interface IVariable
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace GTA.Core
+{
+    public enum VariableContext
+    {
+        LOCAL,
+        GLOBAL
+    }
+}
