@@ -9,7 +9,7 @@ namespace GTA.Core
         /// </summary>
         public static object check_OUT_Variable(object v)
         {
-            if (!(v is Generator.Variable)) throw new Exception(String.Format("{0}: parameter {1} must be a variable!", Generator.Generator.CurrentScript, v));
+            if (!(v is Generator.Variable)) throw new Exception(String.Format("{0}: OUT parameter must be a variable!", Generator.Generator.CurrentScript));
             return v;
         }
     }

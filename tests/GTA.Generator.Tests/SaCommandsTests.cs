@@ -1,0 +1,72 @@
+using System;
+using GTA;
+using GTA.SA;
+using GTA.Generator;
+using Xunit;
+using static GTA.Generator.Generator;
+
+public class SaCommandsTests
+{
+    class Commands : BaseScript
+    {
+        [Thread]
+        static void MAIN()
+        {
+            Memory memory = Memory.local(0);
+            Car car = Car.local(1);
+            Fire fire = Fire.local(2);
+            memory.allocate(16).get_vehicle(car).free_allocated();
+            car.get_struct(memory);
+            Float.local(3).exp(2, 0.5);
+            Timer.global(3).enable_sound_when_reach(10);
+            StatusText.global(4).create(true, 1, "TIME");
+            new Drawing().display_rectangle(320.0, 224.0, 100, 50, 0, 0, 0, 255);
+            fire.create(1, 2.5, 3, 1, 2);
+            CarParkGenerator park = new CarParkGenerator(100);
+            park.init_with_number_plate<Car>(1, 2, 3, 90, 400, "PLATE").set_to_player_owned(true);
+            park.init_with_number_plate<Bike>(1, 2, 3, 90, 461, "BIKE", 1, 2, true, 3, 4, 5, 6);
+            jf(0, fire.is_exists());
+        }
+    }
+
+    [Fact]
+    public void SaCommands_MemoryTimersCarParksAndConditions()
+    {
+        Assert.Equal(new[]
+        {
+            "0AC8: 0@ = allocate_memory_size 16",
+            "0AEB: 1@ = car_struct 0@ handle",
+            "0AC9: free_allocated_memory 0@",
+            "0A97: 0@ = car 1@ struct",
+            "0AEE: 3@ = 2.0 exp 0.5",
+            "0890: enable_sound_when_timer $3 reach 10 seconds",
+            "04F7: status_text $4 type 1 line 1 GXT 'TIME'",
+            "038E: draw_box_position 320.0 224.0 size 100.0 50.0 RGBA 0 0 0 255",
+            "02CF: 2@ = create_fire_at 1.0 2.5 3.0 propagation 1 size 2",
+            "09E2: $100 = parked_car_generator_w_numberplate 400 color -1 -1 force_spawn 0 alarm 0 door_lock 0 min_delay 0 max_delay 10000 plate \"PLATE\" at 1.0 2.0 3.0 angle 90.0",
+            "0A17: set_parked_car_generator $100 to_player_owned 1",
+            "09E2: $101 = parked_car_generator_w_numberplate 461 color 1 2 force_spawn 1 alarm 3 door_lock 4 min_delay 5 max_delay 6 plate \"BIKE\" at 1.0 2.0 3.0 angle 90.0",
+            ":MAIN_AUTO_1",
+            "0001: wait 0 ms",
+            "00D6: if",
+            "0973:     fire 2@ exists",
+            "004D: jump_if_false @MAIN_AUTO_1",
+        }, Lines.Body(GameType.SA, typeof(Commands)));
+    }
+
+    class CarParks : BaseScript
+    {
+        [Thread]
+        static void MAIN()
+        {
+            CarParkGenerator park = new CarParkGenerator(100);
+            for (int i = 0; i <= MaxCarParks + 1; i++) park.init_with_number_plate<Car>(1, 2, 3, 90, 400, "PLATE");
+        }
+    }
+
+    [Fact]
+    public void CarParks_PastMaxCarParks_Throw()
+    {
+        Assert.Equal("MAIN: max count of carpark must be 500", Assert.Throws<Exception>(() => Generate(GameType.SA, typeof(CarParks))).Message);
+    }
+}
