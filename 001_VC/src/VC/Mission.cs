@@ -13,7 +13,7 @@ namespace GTA.VC
         /// <returns></returns>
         public MissionMarker get_position_offset(object offsetX, object offsetY, object offsetZ)
         {
-            Generator.Write("0053: makemarker_position_offset {0} {1} {2}", Generator.getFloat(offsetX), Generator.getFloat(offsetY), Generator.getFloat(offsetZ));
+            Generator.Generator.Write("0053: makemarker_position_offset {0} {1} {2}", Generator.Generator.getFloat(offsetX), Generator.Generator.getFloat(offsetY), Generator.Generator.getFloat(offsetZ));
             return new MissionMarker();
         }
 
@@ -26,7 +26,7 @@ namespace GTA.VC
         /// <returns></returns>
         public MissionMarker get_position_for_effect_offset(object offsetX, object offsetY, object offsetZ)
         {
-            Generator.Write("03C2: marker_position_offset {0} {1} {2}", Generator.getFloat(offsetX), Generator.getFloat(offsetY), Generator.getFloat(offsetZ));
+            Generator.Generator.Write("03C2: marker_position_offset {0} {1} {2}", Generator.Generator.getFloat(offsetX), Generator.Generator.getFloat(offsetY), Generator.Generator.getFloat(offsetZ));
             return new MissionMarker();
         }
 
@@ -36,7 +36,7 @@ namespace GTA.VC
         /// <param name="id">on scm this will be like VAR_INT</param>
         public ObjectId object_id(object id)
         {
-            Generator.write(id);
+            Generator.Generator.Write("{0}", id);
             return new ObjectId();
         }
 
@@ -46,7 +46,7 @@ namespace GTA.VC
         /// <param name="id">on scm this will be like VAR_INT</param>
         public CarId car_id(object id)
         {
-            Generator.write(id);
+            Generator.Generator.Write("{0}", id);
             return new CarId();
         }
 
@@ -56,7 +56,7 @@ namespace GTA.VC
         /// <param name="id">on scm this will be like VAR_INT</param>
         public ActorId actor_id(object id)
         {
-            Generator.write(id);
+            Generator.Generator.Write("{0}", id);
             return new ActorId();
         }
 

@@ -1,0 +1,9 @@
+namespace GTA
+{
+    /// <summary>
+    /// Actor written by its id.
+    /// </summary>
+    public class ActorId
+    {
+    }
+}

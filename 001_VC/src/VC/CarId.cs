@@ -1,0 +1,9 @@
+namespace GTA
+{
+    /// <summary>
+    /// Car written by its id.
+    /// </summary>
+    public class CarId
+    {
+    }
+}

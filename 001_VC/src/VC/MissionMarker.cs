@@ -1,0 +1,9 @@
+namespace GTA
+{
+    /// <summary>
+    /// Position that a mission marker is made at.
+    /// </summary>
+    public class MissionMarker
+    {
+    }
+}

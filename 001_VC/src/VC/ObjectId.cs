@@ -1,0 +1,9 @@
+namespace GTA
+{
+    /// <summary>
+    /// Object written by its id.
+    /// </summary>
+    public class ObjectId
+    {
+    }
+}
