@@ -37,6 +37,16 @@ namespace GTA
 		internal Int(Variable val) : base(val) { }
 
 		/// <summary>
+		/// A bool where an Int is wanted: written as 1 or 0.
+		/// </summary>
+		public static implicit operator Int(bool state)
+		{
+			Int i = global(0);
+			i.SetDisplayName(0, Generator.Generator.getBool(state));
+			return i;
+		}
+
+		/// <summary>
 		///	Converts the value stored in the variable into its absolute integer value.
 		/// </summary>
 		/// <returns>absolute value</returns>

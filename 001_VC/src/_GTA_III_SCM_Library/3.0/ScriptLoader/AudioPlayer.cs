@@ -28,7 +28,7 @@ namespace GTA.SA.Plugins
                 throw new Exception("'AudioPlayer' called in 'MAIN' thread!");
 
             if (Generator.Generator.CurrentScriptType != 
-                Generator.Generator.ScriptType.BASE) 
+                Generator.Generator.ScriptType.Main) 
                 throw new Exception("'AudioPlayer' must be called in thread!");
 
             if (globalIndex1 == globalIndex2 ||
@@ -58,7 +58,7 @@ namespace GTA.SA.Plugins
             {
                 BaseScript.wait(0);
 
-                Script.jump_table(state, null, load, play, unload);
+                Script.jump_table(state, null, load, null, play, unload);
 
                 BaseScript.and(state == 0, () => 
                 {
