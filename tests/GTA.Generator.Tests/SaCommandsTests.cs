@@ -25,8 +25,11 @@ public class SaCommandsTests
             CarParkGenerator park = new CarParkGenerator(100);
             park.init_with_number_plate<Car>(1, 2, 3, 90, 400, "PLATE").set_to_player_owned(true);
             park.init_with_number_plate<Bike>(1, 2, 3, 90, 461, "BIKE", 1, 2, true, 3, 4, 5, 6);
+            Actor.local(5).get_of_closest_map_attractor(1, 2, 3, 10, 1257, ATM);
             jf(0, fire.is_exists());
         }
+
+        [External] static void ATM() { }
     }
 
     [Fact]
@@ -46,6 +49,7 @@ public class SaCommandsTests
             "09E2: $100 = parked_car_generator_w_numberplate 400 color -1 -1 force_spawn 0 alarm 0 door_lock 0 min_delay 0 max_delay 10000 plate \"PLATE\" at 1.0 2.0 3.0 angle 90.0",
             "0A17: set_parked_car_generator $100 to_player_owned 1",
             "09E2: $101 = parked_car_generator_w_numberplate 461 color 1 2 force_spawn 1 alarm 3 door_lock 4 min_delay 5 max_delay 6 plate \"BIKE\" at 1.0 2.0 3.0 angle 90.0",
+            "091C: get_actor_in_sphere 1.0 2.0 3.0 radius 10.0 model 1257 external_script_named \"ATM\" handle_as 5@",
             ":MAIN_AUTO_1",
             "0001: wait 0 ms",
             "00D6: if",
