@@ -1,14 +1,12 @@
 namespace GTA
 {
     /// <summary>
-    /// Callable tasks of an actor (SA).
+    /// Callable tasks of an actor (SA): made for each actor, it has no commands yet.
     /// </summary>
     public class TaskManager
     {
-        private readonly Actor hActor;
         internal TaskManager(Actor hActor)
         {
-            this.hActor = hActor;
         }
     }
 }
