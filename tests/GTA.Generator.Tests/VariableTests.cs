@@ -36,7 +36,7 @@ public class VariableTests
             a[3] = true;
             a[g] = false;
             a.add(g, 1);
-            jf(0, a > 1, 2 >= g, a < g, a <= 3, a == g, a != GTA.SA.WeaponNumber.UNARMED, s == "NAME");
+            jf(0, a > 1, 2 >= g, a < g, a <= 3, a == g, a != GTA.SA.WeaponNumber.UNARMED, a == GTA.SA.WeaponSkill.HITMAN, s == "NAME");
         }
     }
 
@@ -76,6 +76,7 @@ public class VariableTests
             "002B:     3 >= 0@ // ? >= @ (int)",
             "07D6:     0@ == $10 // @ == $ (int)",
             "8039:   not 0@ == 0 // @ == ? (int)",
+            "0039:     0@ == 2 // @ == ? (int)",
             "05AE:     2@s == 'NAME' // @ == ? (sString)",
             "004D: jump_if_false @MAIN_AUTO_1",
         }, Lines.Body(GameType.SA, typeof(Arithmetic)));

@@ -278,7 +278,7 @@ namespace GTA.Generator
             {
                 throw new Exception(String.Format("{0}: parameter {1} must be 'integer'!", Generator.CurrentScript, o));
             }
-            if (o is int)
+            if ((o is int) || (o is byte))
             {
                 return new Condition(v.IsGlobal
                     ? "0038:     {0} == {1} // $ == ? (int)"
