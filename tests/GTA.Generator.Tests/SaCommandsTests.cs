@@ -20,6 +20,7 @@ public class SaCommandsTests
             Float.local(3).exp(2, 0.5);
             Timer.global(3).enable_sound_when_reach(10);
             StatusText.global(4).create(true, 1, "TIME");
+            StatusText.global(12).create(StatusTextType.Line, 1, "STT");
             new Drawing().display_rectangle(320.0, 224.0, 100, 50, 0, 0, 0, 255);
             fire.create(1, 2.5, 3, 1, 2);
             CarParkGenerator park = new CarParkGenerator(100);
@@ -44,6 +45,7 @@ public class SaCommandsTests
             "0AEE: 3@ = 2.0 exp 0.5",
             "0890: enable_sound_when_timer $3 reach 10 seconds",
             "04F7: status_text $4 type 1 line 1 GXT 'TIME'",
+            "04F7: status_text $12 type 1 line 1 GXT 'STT'",
             "038E: draw_box_position 320.0 224.0 size 100.0 50.0 RGBA 0 0 0 255",
             "02CF: 2@ = create_fire_at 1.0 2.5 3.0 propagation 1 size 2",
             "09E2: $100 = parked_car_generator_w_numberplate 400 color -1 -1 force_spawn 0 alarm 0 door_lock 0 min_delay 0 max_delay 10000 plate \"PLATE\" at 1.0 2.0 3.0 angle 90.0",

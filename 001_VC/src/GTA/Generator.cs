@@ -211,6 +211,7 @@ namespace GTA.Generator
         {
             if (o is Variable) return o.ToString();
             if (o is bool b) return b ? "1" : "0";
+            if (o is Enum) return getInt(o);
             throw unknown();
         }
 
