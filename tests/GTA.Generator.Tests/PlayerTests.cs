@@ -17,7 +17,7 @@ public class PlayerTests
             Float x = Float.local(1), y = Float.local(2), z = Float.local(3);
             player.create(x, y, z).get_actor(Actor.local(4)).get_money(money).add_money(money);
             player.get_position(x, y, z).get_current_vehicle(Car.local(5));
-            PlayerChar.set_health(money);
+            PlayerChar.set_health(money).give_weapon(money, money).get_current_weapon(money);
             jf(0, player.is_defined(), !PlayerChar.is_wasted(), player.is_near_point_2d(money, x, y, x, y));
         }
     }
@@ -34,6 +34,8 @@ public class PlayerTests
             "0054: store_player $2 position_to 1@ 2@ 3@",
             "03C1: 5@ = player $2 car_no_save",
             "0222: set_player $PLAYER_CHAR health_to 0@",
+            "01B1: give_player $PLAYER_CHAR weapon 0@ ammo 0@",
+            "046F: store_player $PLAYER_CHAR currently_armed_weapon_to 0@",
             ":MAIN_AUTO_1",
             "0001: wait 0 ms",
             "00D6: if and",

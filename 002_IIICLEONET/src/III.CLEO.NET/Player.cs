@@ -135,7 +135,7 @@ namespace GTA
 
         public Player get_current_weapon(Out<Int> weaponNumber)
         {
-            Core.Script.AppendLine("046F: store_player {0} currently_armed_weapon_to {1}", weaponNumber, this);
+            Core.Script.AppendLine("046F: store_player {0} currently_armed_weapon_to {1}", this, weaponNumber);
             return this;
         }
 
@@ -219,7 +219,7 @@ namespace GTA
 
         public Player give_weapon(Int weaponNumber, Int ammoCount)
         {
-            Core.Script.AppendLine("01B2: give_actor {0} weapon {1} ammo {2}", this, weaponNumber, ammoCount);
+            Core.Script.AppendLine("01B1: give_player {0} weapon {1} ammo {2}", this, weaponNumber, ammoCount);
             return this;
         }
 
