@@ -1081,10 +1081,8 @@ namespace GTA.SA {
 			return hActor;
 		}
 
-		public static Actor can_see_dead_actor(this Actor hActor, object actorType_int) {
-			Write("0480:     actor {0} looking_at_death_of_actor_pedtype {1}", hActor, getInt(actorType_int));
-
-			return hActor;
+		public static Condition can_see_dead_actor(this Actor hActor, object actorType_int) {
+			return new Condition("0480:     actor {0} looking_at_death_of_actor_pedtype {1}", hActor, getInt(actorType_int));
 		}
 
 		public static Actor set_muted(this Actor hActor, object state_bool) {
@@ -1397,7 +1395,7 @@ namespace GTA.SA {
 		}
 
 		public static Condition is_in_searchlight(this Actor hActor, Searchlight hSearchlight) {
-			return new Condition("06C0:     searchlight {0} spotted_car {1}", hSearchlight, hActor);
+			return new Condition("06BF:     searchlight {0} spotted_actor {1}", hSearchlight, hActor);
 		}
 
 		public static Condition is_at_attractor(this Actor hActor, Attractor hAttractor) {
@@ -2042,7 +2040,7 @@ namespace GTA.SA {
 		}
 
 		public static T store_coords<T>(this Vehicle<T> hVehicle, Float x, Float y, Float z, object offsetX_float, object offsetY_float, object offsetZ_float) where T : Vehicle<T> {
-			Write("0407: store_coords_to{0} {1} {2} from_car {3} with_offset {4} {5} {6}", x, y, z, hVehicle, getFloat(offsetX_float), getFloat(offsetY_float), getFloat(offsetZ_float));
+			Write("0407: store_coords_to {0} {1} {2} from_car {3} with_offset {4} {5} {6}", x, y, z, hVehicle, getFloat(offsetX_float), getFloat(offsetY_float), getFloat(offsetZ_float));
 
 			return (T)hVehicle;
 		}
@@ -2090,7 +2088,7 @@ namespace GTA.SA {
 		}
 
 		public static T improve_by_cheating<T>(this Vehicle<T> hVehicle, object state_bool) where T : Vehicle<T> {
-			Write("0A21: set_car 7{0} not_affected_by_cheats {1}", hVehicle, getBool(state_bool));
+			Write("0A21: set_car {0} not_affected_by_cheats {1}", hVehicle, getBool(state_bool));
 
 			return (T)hVehicle;
 		}
@@ -2818,7 +2816,7 @@ namespace GTA.SA {
 		}
 
 		public static Drawing display_text_with_1number(this Drawing draw, object x_float, object y_float, object gxt_sString, object number_int) {
-			Write("0459: draw_text_1number {0} {1} GXT {2} number {3}", getFloat(x_float), getFloat(y_float), getSString(gxt_sString), getFloat(number_int));
+			Write("045A: draw_text_1number {0} {1} GXT {2} number {3}", getFloat(x_float), getFloat(y_float), getSString(gxt_sString), getInt(number_int));
 
 			return draw;
 		}

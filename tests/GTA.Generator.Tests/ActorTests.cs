@@ -16,7 +16,7 @@ public class ActorTests
             actor.create(4, 0, 1, 2, 3.5).give_weapon(WeaponNumber.PISTOL, 100).set_immunities(true, false, true, false, true);
             Actor.local(1).create_in_car_driverseat(4, 0, car);
             actor.get_position(Float.local(2), Float.local(3), Float.local(4));
-            jf(0, actor.is_near_actor_2d(false, Actor.empty, 1, 2), !actor.is_dead(), PlayerActor.is_in_car(car));
+            jf(0, actor.is_near_actor_2d(false, Actor.empty, 1, 2), !actor.is_dead(), PlayerActor.is_in_car(car), actor.is_near_car_3d(true, car, 1, 2, 3));
         }
     }
 
@@ -36,6 +36,7 @@ public class ActorTests
             "00F2:     actor 0@ near_actor -1 radius 1.0 2.0 sphere 0",
             "8118:   not actor 0@ dead",
             "0448:     actor $PLAYER_ACTOR in_car $2",
+            "0205:     actor 0@ near_car $2 radius 1.0 2.0 3.0 sphere 1",
             "004D: jump_if_false @MAIN_AUTO_1",
         }, Lines.Body(GameType.SA, typeof(Actors)));
     }

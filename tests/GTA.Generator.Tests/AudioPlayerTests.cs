@@ -79,6 +79,7 @@ public class AudioPlayerTests
             "0AAD: set_audio_stream 5@($101,25i) perform_action 1",
             "0AAF: $103 = get_audio_stream_length 5@($101,25i)",
             ":RADIO_AUTO_13",
+            "0004: $100 = 2 // $ = ? (int)",
             "0002: jump @RADIO_AUTO_6",
             ":RADIO_AUTO_5",
             "0006: 31@ = 0 // @ = ? (int)",
@@ -111,7 +112,7 @@ public class AudioPlayerTests
         Assert.Equal(new[]
         {
             "0004: $101 = 0 // $ = ? (int)",
-            "0004: $102 = 4 // $ = ? (int)",
+            "0004: $102 = 2 // $ = ? (int)",
             "0004: $100 = 1 // $ = ? (int)",
             ":CONTROL_AUTO_1",
             "0001: wait 250 ms",

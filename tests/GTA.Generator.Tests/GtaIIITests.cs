@@ -21,7 +21,7 @@ public class GtaIIITests
             actor.kill_player(PlayerChar).enter_car_as_driver(car);
             PlayerChar.add_armour(50).put_into_car(boat);
             boat.update_foam_animation();
-            jf(0, actor.is_walking(), PlayerChar.is_in_vehicle_with_model(130), garage.is_open());
+            jf(0, actor.is_walking(), PlayerChar.is_in_vehicle_with_model(130), garage.is_open(), PlayerChar.is_near_actor_3d(false, actor, 1, 2, 3), PlayerChar.is_near_car_3d_in_car(true, boat, 1, 2, 3));
         }
     }
 
@@ -49,6 +49,8 @@ public class GtaIIITests
             "0126:     actor 0@ walking",
             "00DE:     player $PLAYER_CHAR driving_vehicle_type 130",
             "03B0:     is_garage 3@ open",
+            "00FB:     player $PLAYER_CHAR sphere 0 near_actor 0@ radius 1.0 2.0 3.0",
+            "0201:     player $PLAYER_CHAR near_car $2 radius 1.0 2.0 3.0 sphere 1 in_car",
             "004D: jump_if_false @MAIN_AUTO_1",
         }, Lines.Body(GameType.III, typeof(Scripts)));
     }

@@ -18,7 +18,7 @@ public class PlayerTests
             player.create(x, y, z).get_actor(Actor.local(4)).get_money(money).add_money(money);
             player.get_position(x, y, z).get_current_vehicle(Car.local(5));
             PlayerChar.set_health(money).give_weapon(money, money).get_current_weapon(money);
-            jf(0, player.is_defined(), !PlayerChar.is_wasted(), player.is_near_point_2d(money, x, y, x, y));
+            jf(0, player.is_defined(), !PlayerChar.is_wasted(), player.is_near_point_2d(money, x, y, x, y), player.is_near_actor_3d(money, Actor.local(4), x, y, z));
         }
     }
 
@@ -42,6 +42,7 @@ public class PlayerTests
             "0256:     player $2 defined",
             "8117:   not player $PLAYER_CHAR wasted",
             "00E3:     player $2 sphere 0@ near_point 1@ 2@ radius 1@ 2@",
+            "00FB:     player $2 sphere 0@ near_actor 4@ radius 1@ 2@ 3@",
             "004D: jump_if_false @MAIN_AUTO_1",
         }, Lines.Body(GameType.SA, typeof(Players)));
     }

@@ -28,6 +28,7 @@ public class VariableTests
             a -= g;
             a *= 3;
             a /= g;
+            g *= a;
             a++;
             a--;
             a.make_absolute().to_float(f).random().random(0, 10);
@@ -55,7 +56,8 @@ public class VariableTests
             "000A: 0@ += 2 // @ += ? (int)",
             "0064: 0@ -= $10 // @ -= $ (int)",
             "0012: 0@ *= 3 // @ *= ? (int)",
-            "0076: 0@ /= $10 // $ /= @ (int)",
+            "0074: 0@ /= $10 // @ /= $ (int)",
+            "006E: $10 *= 0@ // $ *= @ (int)",
             "000A: 0@ += 1 // @ += ? (int)",
             "000E: 0@ -= 1 // @ -= ? (int)",
             "0095: make 0@ absolute_integer",

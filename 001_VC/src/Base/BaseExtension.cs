@@ -851,28 +851,28 @@ namespace GTA.III
         /// <summary>
         /// Check if player is near actor in 3D space.
         /// </summary>
-        public static Condition is_near_actor_3d(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_z_float, object radius_y_float)
+        public static Condition is_near_actor_3d(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_y_float, object radius_z_float)
         {
             return new Condition("00FB:     player {0} sphere {1} near_actor {2} radius {3} {4} {5}", hPlayer, Generator.Generator.getBool(sphere_bool), hActor, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float));
         }
         /// <summary>
         /// Check if player is near actor in 3D space on foot.
         /// </summary>
-        public static Condition is_near_actor_3d_on_foot(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_z_float, object radius_y_float)
+        public static Condition is_near_actor_3d_on_foot(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_y_float, object radius_z_float)
         {
             return new Condition("00FC:     player {0} sphere {1} near_actor {2} radius {3} {4} {5} on_foot", hPlayer, Generator.Generator.getBool(sphere_bool), hActor, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float));
         }
         /// <summary>
         /// Check if player is near actor in 3D space in car.
         /// </summary>
-        public static Condition is_near_actor_3d_in_car(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_z_float, object radius_y_float)
+        public static Condition is_near_actor_3d_in_car(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_y_float, object radius_z_float)
         {
             return new Condition("00FD:     player {0} sphere {1} near_actor {2} radius {3} {4} {5} in_car", hPlayer, Generator.Generator.getBool(sphere_bool), hActor, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float));
         }
         /// <summary>
         /// Check if player is near vehicle in 3D space.
         /// </summary>
-        public static Condition is_near_car_3d<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_z_float, object radius_y_float)
+        public static Condition is_near_car_3d<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_y_float, object radius_z_float)
             where T : Vehicle<T>
         {
             return new Condition("01FF:     player {0} near_car {1} radius {2} {3} {4} sphere {5}", hPlayer, hVehicle, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float), Generator.Generator.getBool(sphere_bool));
@@ -880,7 +880,7 @@ namespace GTA.III
         /// <summary>
         /// Check if player is near vehicle in 3D space on foot.
         /// </summary>
-        public static Condition is_near_car_3d_on_foot<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_z_float, object radius_y_float)
+        public static Condition is_near_car_3d_on_foot<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_y_float, object radius_z_float)
             where T : Vehicle<T>
         {
             return new Condition("0200:     player {0} near_car {1} radius {2} {3} {4} sphere {5} on_foot", hPlayer, hVehicle, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float), Generator.Generator.getBool(sphere_bool));
@@ -888,7 +888,7 @@ namespace GTA.III
         /// <summary>
         /// Check if player is near vehicle in 3D space in car.
         /// </summary>
-        public static Condition is_near_car_3d_in_car<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_z_float, object radius_y_float)
+        public static Condition is_near_car_3d_in_car<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_y_float, object radius_z_float)
             where T : Vehicle<T>
         {
             return new Condition("0201:     player {0} near_car {1} radius {2} {3} {4} sphere {5} in_car", hPlayer, hVehicle, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float), Generator.Generator.getBool(sphere_bool));

@@ -1444,7 +1444,7 @@ namespace GTA.VC
         /// <returns></returns>
         public static Actor set_stop_shoot_dont_seek_entity(this Actor hActor, object state_bool)
         {
-            Generator.Generator.Write("0573: set_actor {0} stop_shoot_dont_seek_entity", hActor, Generator.Generator.getBool(state_bool));
+            Generator.Generator.Write("0573: set_actor {0} stop_shoot_dont_seek_entity {1}", hActor, Generator.Generator.getBool(state_bool));
             return hActor;
         }
 
@@ -1801,7 +1801,7 @@ namespace GTA.VC
         /// <returns></returns>
         public static T store_coords<T>(this Vehicle<T> hVehicle, Float x, Float y, Float z, object offsetX_float, object offsetY_float, object offsetZ_float) where T : GTA.Generator.Vehicle<T>
         {
-            Generator.Generator.Write("0407: store_coords_to{0} {1} {2} from_car {3} with_offset {4} {5} {6}", x, y, z, hVehicle, Generator.Generator.getFloat(offsetX_float), Generator.Generator.getFloat(offsetY_float), Generator.Generator.getFloat(offsetZ_float));
+            Generator.Generator.Write("0407: store_coords_to {0} {1} {2} from_car {3} with_offset {4} {5} {6}", x, y, z, hVehicle, Generator.Generator.getFloat(offsetX_float), Generator.Generator.getFloat(offsetY_float), Generator.Generator.getFloat(offsetZ_float));
             return (T)hVehicle;
         }
 
@@ -2065,7 +2065,7 @@ namespace GTA.VC
         /// <returns></returns>
         public static T enable_guns_sound<T>(this Vehicle<T> hVehicle, object state_bool) where T : GTA.Generator.Vehicle<T>
         {
-            Generator.Generator.Write("0541: set_car {0} enable_guns_sound", hVehicle, Generator.Generator.getBool(state_bool));
+            Generator.Generator.Write("0541: set_car {0} enable_guns_sound {1}", hVehicle, Generator.Generator.getBool(state_bool));
             return (T)hVehicle;
         }
 
@@ -2549,7 +2549,7 @@ namespace GTA.VC
         /// <returns></returns>
         public static Player get_current_weapon(this Player hPlayer, Int weaponNumber)
         {
-            Generator.Generator.Write("046F: store_player {0} currently_armed_weapon_to {1}", weaponNumber, hPlayer);
+            Generator.Generator.Write("046F: store_player {0} currently_armed_weapon_to {1}", hPlayer, weaponNumber);
             return hPlayer;
         }
 
@@ -2699,7 +2699,7 @@ namespace GTA.VC
         /// <returns></returns>
         public static Player get_bus_fares_collected(this Player hPlayer, Int total)
         {
-            Generator.Generator.Write("057F: get_bus_fares_collected_by_player {0} {1}", total, hPlayer);
+            Generator.Generator.Write("057F: get_bus_fares_collected_by_player {0} {1}", hPlayer, total);
             return hPlayer;
 
         }
@@ -3109,7 +3109,7 @@ namespace GTA.VC
         /// <param name="radius_z_float"> (float/floatvar)</param>
         /// <param name="radius_y_float"> (float/floatvar)</param>
         /// <returns></returns>
-        public static Condition is_near_actor_3d(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_z_float, object radius_y_float)
+        public static Condition is_near_actor_3d(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_y_float, object radius_z_float)
         {
             return new Condition("00FB:     player {0} sphere {1} near_actor {2} radius {3} {4} {5}", hPlayer, Generator.Generator.getBool(sphere_bool), hActor, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float));
         }
@@ -3124,7 +3124,7 @@ namespace GTA.VC
         /// <param name="radius_z_float"> (float/floatvar)</param>
         /// <param name="radius_y_float"> (float/floatvar)</param>
         /// <returns></returns>
-        public static Condition is_near_actor_3d_on_foot(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_z_float, object radius_y_float)
+        public static Condition is_near_actor_3d_on_foot(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_y_float, object radius_z_float)
         {
             return new Condition("00FC:     player {0} sphere {1} near_actor {2} radius {3} {4} {5} on_foot", hPlayer, Generator.Generator.getBool(sphere_bool), hActor, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float));
         }
@@ -3139,7 +3139,7 @@ namespace GTA.VC
         /// <param name="radius_z_float"> (float/floatvar)</param>
         /// <param name="radius_y_float"> (float/floatvar)</param>
         /// <returns></returns>
-        public static Condition is_near_actor_3d_in_car(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_z_float, object radius_y_float)
+        public static Condition is_near_actor_3d_in_car(this Player hPlayer, object sphere_bool, Actor hActor, object radius_x_float, object radius_y_float, object radius_z_float)
         {
             return new Condition("00FD:     player {0} sphere {1} near_actor {2} radius {3} {4} {5} in_car", hPlayer, Generator.Generator.getBool(sphere_bool), hActor, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float));
         }
@@ -3154,7 +3154,7 @@ namespace GTA.VC
         /// <param name="radius_z_float"> (float/floatvar)</param>
         /// <param name="radius_y_float"> (float/floatvar)</param>
         /// <returns></returns>
-        public static Condition is_near_car_3d<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_z_float, object radius_y_float) where T : GTA.Generator.Vehicle<T>
+        public static Condition is_near_car_3d<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_y_float, object radius_z_float) where T : GTA.Generator.Vehicle<T>
         {
             return new Condition("01FF:     player {0} near_car {1} radius {2} {3} {4} sphere {5}", hPlayer, hVehicle, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float), Generator.Generator.getBool(sphere_bool));
         }
@@ -3169,7 +3169,7 @@ namespace GTA.VC
         /// <param name="radius_z_float"> (float/floatvar)</param>
         /// <param name="radius_y_float"> (float/floatvar)</param>
         /// <returns></returns>
-        public static Condition is_near_car_3d_on_foot<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_z_float, object radius_y_float) where T : GTA.Generator.Vehicle<T>
+        public static Condition is_near_car_3d_on_foot<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_y_float, object radius_z_float) where T : GTA.Generator.Vehicle<T>
         {
             return new Condition("0200:     player {0} near_car {1} radius {2} {3} {4} sphere {5} on_foot", hPlayer, hVehicle, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float), Generator.Generator.getBool(sphere_bool));
         }
@@ -3184,7 +3184,7 @@ namespace GTA.VC
         /// <param name="radius_z_float"> (float/floatvar)</param>
         /// <param name="radius_y_float"> (float/floatvar)</param>
         /// <returns></returns>
-        public static Condition is_near_car_3d_in_car<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_z_float, object radius_y_float) where T : GTA.Generator.Vehicle<T>
+        public static Condition is_near_car_3d_in_car<T>(this Player hPlayer, object sphere_bool, T hVehicle, object radius_x_float, object radius_y_float, object radius_z_float) where T : GTA.Generator.Vehicle<T>
         {
             return new Condition("0201:     player {0} near_car {1} radius {2} {3} {4} sphere {5} in_car", hPlayer, hVehicle, Generator.Generator.getFloat(radius_x_float), Generator.Generator.getFloat(radius_y_float), Generator.Generator.getFloat(radius_z_float), Generator.Generator.getBool(sphere_bool));
         }

@@ -6,10 +6,11 @@ namespace GTA
         public class Int // int
         {
             static int count = 0;
+            readonly int index = count;
 
             public override string ToString()
             {
-                return VariableString +"[" + count + "]";
+                return VariableString +"[" + index + "]";
             }
 
             public string VariableString { get; }
@@ -23,10 +24,11 @@ namespace GTA
         public class Float // float
         {
             static int count = 0;
+            readonly int index = count;
 
             public override string ToString()
             {
-                return VariableString + "[" + count + "]";
+                return VariableString + "[" + index + "]";
             }
 
             public string VariableString { get; }
@@ -63,7 +65,7 @@ namespace GTA
 
             public override string ToString()
             {
-                return Value.Substring(0, Variables.StringLenght) + Value.Remove(0, Variables.StringLenght); // dangerous, can crash game if you dont give enough lenght of string
+                return Value.Substring(0, System.Math.Min(Value.Length, Variables.StringLenght)); // dangerous, can crash game if you dont give enough lenght of string
             }
         }
 

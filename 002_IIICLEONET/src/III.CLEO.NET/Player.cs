@@ -387,28 +387,28 @@ namespace GTA
             return new Condition("00FA:     player {0} sphere {1} in_sphere {2} {3} {4} radius {5} {6} {7} stopped_in_car", this, sphere_bool, x, y, z, radius_x, radius_y, radius_z);
         }
 
-        public Condition is_near_actor_3d(Int sphere_bool, Actor hActor, Float radius_x, Float radius_z, Float radius_y)
+        public Condition is_near_actor_3d(Int sphere_bool, Actor hActor, Float radius_x, Float radius_y, Float radius_z)
         {
             return new Condition("00FB:     player {0} sphere {1} near_actor {2} radius {3} {4} {5}", this, sphere_bool, hActor, radius_x, radius_y, radius_z);
         }
-        public Condition is_near_actor_3d_on_foot(Int sphere_bool, Actor hActor, Float radius_x, Float radius_z, Float radius_y)
+        public Condition is_near_actor_3d_on_foot(Int sphere_bool, Actor hActor, Float radius_x, Float radius_y, Float radius_z)
         {
             return new Condition("00FC:     player {0} sphere {1} near_actor {2} radius {3} {4} {5} on_foot", this, sphere_bool, hActor, radius_x, radius_y, radius_z);
         }
-        public Condition is_near_actor_3d_in_vehicle(Int sphere_bool, Actor hActor, Float radius_x, Float radius_z, Float radius_y)
+        public Condition is_near_actor_3d_in_vehicle(Int sphere_bool, Actor hActor, Float radius_x, Float radius_y, Float radius_z)
         {
             return new Condition("00FD:     player {0} sphere {1} near_actor {2} radius {3} {4} {5} in_car", this, sphere_bool, hActor, radius_x, radius_y, radius_z);
         }
 
-        public Condition is_near_vehicle_3d<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_z, Float radius_y) where T : Vehicle<T>
+        public Condition is_near_vehicle_3d<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_y, Float radius_z) where T : Vehicle<T>
         {
             return new Condition("01FF:     player {0} near_car {1} radius {2} {3} {4} sphere {5}", this, hVehicle, radius_x, radius_y, radius_z, sphere_bool);
         }
-        public Condition is_near_vehicle_3d_on_foot<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_z, Float radius_y) where T : Vehicle<T>
+        public Condition is_near_vehicle_3d_on_foot<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_y, Float radius_z) where T : Vehicle<T>
         {
             return new Condition("0200:     player {0} near_car {1} radius {2} {3} {4} sphere {5} on_foot", this, hVehicle, radius_x, radius_y, radius_z, sphere_bool);
         }
-        public Condition is_near_vehicle_3d_in_vehicle<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_z, Float radius_y) where T : Vehicle<T>
+        public Condition is_near_vehicle_3d_in_vehicle<T>(Int sphere_bool, T hVehicle, Float radius_x, Float radius_y, Float radius_z) where T : Vehicle<T>
         {
             return new Condition("0201:     player {0} near_car {1} radius {2} {3} {4} sphere {5} in_car", this, hVehicle, radius_x, radius_y, radius_z, sphere_bool);
         }

@@ -435,9 +435,9 @@ namespace GTA.VC
 			Generator.Generator.Write("04BB: select_interiour {0}", Generator.Generator.getInt(interiourID_int));
 		}
 
-		public static void create_roadblock(object cornerA_x_float, object cornerA_y_float, object cornerA_z_float, object cornerB_x_float, object cornerB_y_float, object cornerB_z_float)
+		public static void create_roadblock(object cornerA_x_float, object cornerA_y_float, object cornerA_z_float, object cornerB_x_float, object cornerB_y_float, object cornerB_z_float, object type_int)
 		{
-			Generator.Generator.Write("04C0: create_roadblock_in_area_cornerA {0} {1} {2} cornerB {3} {4} {5} type {6}", Generator.Generator.getFloat(cornerA_x_float), Generator.Generator.getFloat(cornerA_y_float), Generator.Generator.getFloat(cornerA_z_float), Generator.Generator.getFloat(cornerB_x_float), Generator.Generator.getFloat(cornerB_y_float), Generator.Generator.getFloat(cornerB_z_float));
+			Generator.Generator.Write("04C0: create_roadblock_in_area_cornerA {0} {1} {2} cornerB {3} {4} {5} type {6}", Generator.Generator.getFloat(cornerA_x_float), Generator.Generator.getFloat(cornerA_y_float), Generator.Generator.getFloat(cornerA_z_float), Generator.Generator.getFloat(cornerB_x_float), Generator.Generator.getFloat(cornerB_y_float), Generator.Generator.getFloat(cornerB_z_float), Generator.Generator.getInt(type_int));
 		}
 
 		public static void clear_all_roadblocks()

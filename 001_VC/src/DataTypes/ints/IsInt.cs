@@ -144,9 +144,9 @@ namespace GTA
 			if (i2 is Variable c)
 			{
 				if(i1.IsGlobal)
-					Generator.Generator.Write(c.IsGlobal ? "0068: {0} *= {1} // $ *= $ (int)" : "006C: {0} *= {1} // @ *= $ (int)", new object[] { i1, int2 });
+					Generator.Generator.Write(c.IsGlobal ? "0068: {0} *= {1} // $ *= $ (int)" : "006E: {0} *= {1} // $ *= @ (int)", new object[] { i1, int2 });
 				else 
-					Generator.Generator.Write(c.IsGlobal ? "006E: {0} *= {1} // $ *= @ (int)" : "006A: {0} *= {1} // @ *= @ (int)", new object[] { i1, int2 });
+					Generator.Generator.Write(c.IsGlobal ? "006C: {0} *= {1} // @ *= $ (int)" : "006A: {0} *= {1} // @ *= @ (int)", new object[] { i1, int2 });
 			}
 			else
 				Generator.Generator.Write(i1.IsGlobal ? "0010: {0} *= {1} // $ *= ? (int)" : "0012: {0} *= {1} // @ *= ? (int)", new object[] { i1, int2 });
@@ -160,9 +160,9 @@ namespace GTA
 			if (i2 is Variable c)
 			{
 				if(i1.IsGlobal)
-					Generator.Generator.Write(c.IsGlobal ? "0070: {0} /= {1} // $ /= $ (int)" : "0074: {0} /= {1} // @ /= $ (int)", new object[] { i1, int2 });
+					Generator.Generator.Write(c.IsGlobal ? "0070: {0} /= {1} // $ /= $ (int)" : "0076: {0} /= {1} // $ /= @ (int)", new object[] { i1, int2 });
 				else 
-					Generator.Generator.Write(c.IsGlobal ? "0076: {0} /= {1} // $ /= @ (int)" : "0072: {0} /= {1} // @ /= @ (int)", new object[] { i1, int2 });
+					Generator.Generator.Write(c.IsGlobal ? "0074: {0} /= {1} // @ /= $ (int)" : "0072: {0} /= {1} // @ /= @ (int)", new object[] { i1, int2 });
 			}
 			else
 				Generator.Generator.Write(i1.IsGlobal ? "0014: {0} /= {1} // $ /= ? (int)" : "0016: {0} /= {1} // @ /= ? (int)", new object[] { i1, int2 });

@@ -3,7 +3,7 @@ using static GTA.Generator.Generator;
 namespace GTA.VC
 {
     [Array]
-    public class Plane : Vehicle<Heli>
+    public class Plane : Vehicle<Plane>
     {
         public new static Plane local(ushort index) => local_var<Plane>(index);
         public new static Plane global(ushort index) => global_var<Plane>(index);

@@ -770,8 +770,8 @@ namespace GTA
             object sphere_bool,
             Actor hActor,
             object radius_x_float,
-            object radius_z_float,
-            object radius_y_float
+            object radius_y_float,
+            object radius_z_float
         ) {
             return new Condition(
                 "0104:     actor {0} near_actor {1} radius {2} {3} {4} sphere {5}",
@@ -788,8 +788,8 @@ namespace GTA
             object sphere_bool,
             Actor hActor,
             object radius_x_float,
-            object radius_z_float,
-            object radius_y_float
+            object radius_y_float,
+            object radius_z_float
         ) {
             return new Condition(
                 "0105:     actor {0} near_actor {1} radius {2} {3} {4} sphere {5} on_foot",
@@ -806,8 +806,8 @@ namespace GTA
             object sphere_bool,
             Actor hActor,
             object radius_x_float,
-            object radius_z_float,
-            object radius_y_float
+            object radius_y_float,
+            object radius_z_float
         ) {
             return new Condition(
                 "0106:     actor {0} near_actor {1} radius {2} {3} {4} sphere {5} in_car",
@@ -824,8 +824,8 @@ namespace GTA
             object sphere_bool,
             T hVehicle,
             object radius_x_float,
-            object radius_z_float,
-            object radius_y_float
+            object radius_y_float,
+            object radius_z_float
         ) where T : Vehicle<T> {
             return new Condition(
                 "0205:     actor {0} near_car {1} radius {2} {3} {4} sphere {5}",
@@ -842,8 +842,8 @@ namespace GTA
             object sphere_bool,
             T hVehicle ,
             object radius_x_float,
-            object radius_z_float,
-            object radius_y_float
+            object radius_y_float,
+            object radius_z_float
         ) where T : Vehicle<T> {
             return new Condition(
                 "0206:     actor {0} near_car {1} radius {2} {3} {4} sphere {5} on_foot",
@@ -860,8 +860,8 @@ namespace GTA
             object sphere_bool,
             T hVehicle,
             object radius_x_float,
-            object radius_z_float,
-            object radius_y_float
+            object radius_y_float,
+            object radius_z_float
         ) where T : Vehicle<T> {
             return new Condition(
                 "0207:     actor {0} near_car {1} radius {2} {3} {4} sphere {5} in_car",

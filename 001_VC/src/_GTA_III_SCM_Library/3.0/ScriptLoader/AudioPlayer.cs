@@ -111,6 +111,8 @@ namespace GTA.SA.Plugins
                 array[start]
                 .get_length(lenght); 
             });
+
+            state.value = AudioPlayerState.READY;
         }
         private void unload()
         {
@@ -144,7 +146,7 @@ namespace GTA.SA.Plugins
                 throw new Exception("Incorrect loading indexes!");
 
             start.value = startIndex - 1;
-            count.value = startIndex + lenght;
+            count.value = startIndex + lenght - 2;
             Count = lenght;
 
             state.value = AudioPlayerState.LOAD;
