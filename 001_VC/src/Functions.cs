@@ -181,7 +181,7 @@ namespace GTA.SA {
 
 			hCarPark.startGlobalIndex++;
 
-			if(hCarPark.vehicles.Count > MaxCarParks) {
+			if(hCarPark.vehicles.Count >= MaxCarParks) {
 				throw new Exception(string.Format("{0}: max count of carpark must be {1}", CurrentScript, MaxCarParks));
 			}
 
@@ -1463,7 +1463,7 @@ namespace GTA.SA {
 		}
 
 		public static Condition is_in_any_bike(this Actor hActor) {
-			return new Condition("044A:     actor {0} driving_a_motorbike", hActor);
+			return new Condition("047A:     actor {0} driving_a_motorbike", hActor);
 		}
 
 		//И прочие
@@ -2822,7 +2822,7 @@ namespace GTA.SA {
 		}
 
 		public static Drawing display_text_with_2numbers(this Drawing draw, object x_float, object y_float, object gxt_sString, object number1_int, object number2_int) {
-			Write("0459: draw_text_2numbers {0} {1} GXT {2} numbers {3} {4}", getFloat(x_float), getFloat(y_float), getSString(gxt_sString), getFloat(number1_int), getFloat(number2_int));
+			Write("045B: draw_text_2numbers {0} {1} GXT {2} numbers {3} {4}", getFloat(x_float), getFloat(y_float), getSString(gxt_sString), getInt(number1_int), getInt(number2_int));
 
 			return draw;
 		}

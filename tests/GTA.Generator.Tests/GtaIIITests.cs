@@ -18,8 +18,8 @@ public class GtaIIITests
             garage.create(1, 0, 0, 0, 10, 10.5, 5).set_garage_to_accept_car(car).open();
             Phone.local(4).create(1, 2).set_message("PHONE").turn_phone_on();
             Sound.local(5).create(3, 1, 2, 3).stop();
-            actor.kill_player(PlayerChar).enter_car_as_driver(car);
-            PlayerChar.add_armour(50).put_into_car(boat);
+            actor.kill_player(PlayerChar).kill_object(Object.local(6)).enter_car_as_driver(car);
+            PlayerChar.add_armour(50).give_weapon(22, 100).put_into_car(boat);
             boat.update_foam_animation();
             jf(0, actor.is_walking(), PlayerChar.is_in_vehicle_with_model(130), garage.is_open(), PlayerChar.is_near_actor_3d(false, actor, 1, 2, 3), PlayerChar.is_near_car_3d_in_car(true, boat, 1, 2, 3));
         }
@@ -39,8 +39,10 @@ public class GtaIIITests
             "018D: 5@ = create_sound 3 at 1.0 2.0 3.0",
             "018E: stop_sound 5@",
             "01CC: set_actor 0@ kill_player $PLAYER_CHAR",
+            "01D8: set_actor 0@ kill_object 6@",
             "01D5: set_actor 0@ enter_car 1@ as_driver",
             "035E: set_player $PLAYER_CHAR armour_to 50",
+            "01B1: give_player $PLAYER_CHAR weapon 22 ammo 100",
             "0369: put_player $PLAYER_CHAR in_car $2",
             "043B: update_boat $2 foam_animation",
             ":MAIN_AUTO_1",

@@ -22,11 +22,12 @@ public class ViceCityTests
             Plane.global(1).fly_to(4, 5, 6, 60).enable_guns_sound(true);
             ObjectPath.local(2).init(1, 2.5).attach_with_object(GTA.Object.local(3));
             AssetMoneyPickup.local(4).create(1, 2, 3, 100);
-            Actor.local(5).set_money(10).set_stop_shoot_dont_seek_entity(true);
+            Actor.local(5).set_money(10).kill_object(GTA.Object.local(3)).set_stop_shoot_dont_seek_entity(true);
             Car.local(6).store_coords(Level, Level, Level, 0, 0, 1);
-            PlayerChar.get_current_weapon(Weapon).get_bus_fares_collected(Weapon);
+            PlayerChar.give_weapon(22, 100).get_current_weapon(Weapon).get_bus_fares_collected(Weapon);
+            new Drawing().display_text_with_1number(1, 2, "T", 5).display_text_with_2numbers(1, 2, "T", 5, 6);
             Write("{0} {1}", new SafeString { Value = "SHORT" }, new SafeString { Value = "LONGER_THAN_8" });
-            jf(0, PlayerChar.is_near_actor_3d(false, Actor.local(5), 1, 2, 3));
+            jf(0, Actor.local(5).can_see_dead_actor(4), Actor.local(5).is_in_any_bike(), BaseExtension.is_in_any_bike(PlayerChar), PlayerChar.is_near_actor_3d(false, Actor.local(5), 1, 2, 3));
             start_mission(INTRO);
         }
 
@@ -60,14 +61,21 @@ public class ViceCityTests
             "049D: attach_scripted_file 2@ with_object 3@",
             "04A6: 4@ = create_asset_money_pickup_at 1.0 2.0 3.0 money 100 100",
             "03FE: set_actor 5@ money 10",
+            "01D8: set_actor 5@ kill_object 3@",
             "0573: set_actor 5@ stop_shoot_dont_seek_entity 1",
             $"0407: store_coords_to {level} {level} {level} from_car 6@ with_offset 0.0 0.0 1.0",
+            "01B1: give_player $PLAYER_CHAR weapon 22 ammo 100",
             $"046F: store_player $PLAYER_CHAR currently_armed_weapon_to {weapon}",
             $"057F: get_bus_fares_collected_by_player $PLAYER_CHAR {weapon}",
+            "045A: draw_text_1number 1.0 2.0 GXT 'T' number 5",
+            "045B: draw_text_2numbers 1.0 2.0 GXT 'T' numbers 5 6",
             "SHORT LONGER_T",
             ":MAIN_AUTO_1",
             "0001: wait 0 ms",
-            "00D6: if",
+            "00D6: if and",
+            "0480:     actor 5@ looking_at_death_of_actor_pedtype 4",
+            "047A:     actor 5@ driving_a_motorbike",
+            "047E:     player $PLAYER_CHAR driving_a_motorbike",
             "00FB:     player $PLAYER_CHAR sphere 0 near_actor 5@ radius 1.0 2.0 3.0",
             "004D: jump_if_false @MAIN_AUTO_1",
             "0417: start_mission 0",

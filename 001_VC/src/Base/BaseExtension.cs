@@ -197,7 +197,7 @@ namespace GTA.III
         /// <summary>
         /// Set an actor to kill the object which is in the object store.
         /// </summary>
-        public static Actor kill_object(this Actor hActor, Player hTarget)
+        public static Actor kill_object(this Actor hActor, Object hTarget)
         {
             Generator.Generator.Write("01D8: set_actor {0} kill_object {1}", hActor, hTarget);
             return hActor;
@@ -569,7 +569,7 @@ namespace GTA.III
         /// </summary>
         public static Player give_weapon(this Player hPlayer, object weaponType_int, object ammoCount_int)
         {
-            Generator.Generator.Write("01B2: give_actor {0} weapon {1} ammo {2}", hPlayer, Generator.Generator.getInt(weaponType_int), Generator.Generator.getInt(ammoCount_int));
+            Generator.Generator.Write("01B1: give_player {0} weapon {1} ammo {2}", hPlayer, Generator.Generator.getInt(weaponType_int), Generator.Generator.getInt(ammoCount_int));
             return hPlayer;
         }
         /// <summary>

@@ -139,7 +139,7 @@ namespace GTA.Generator
             method.Invoke(method.IsStatic ? null : instance, BindingFlags.DoNotWrapExceptions, null, null, null);
         }
 
-        static string nameOf(MethodInfo method) => method.Name.ToUpper();
+        static string nameOf(MethodInfo method) => method.Name.ToUpperInvariant();
 
         /// <summary>
         /// Label of the current script named by the user: custom or numeric.

@@ -14,13 +14,13 @@ namespace GTA.VC
 
         public static Drawing display_text_with_1number(this Drawing draw, object x_float, object y_float, object gxt_sString, object number_int)
         {
-            Generator.Generator.Write("0459: draw_text_1number {0} {1} GXT {2} number {3}", Generator.Generator.getFloat(x_float), Generator.Generator.getFloat(y_float), Generator.Generator.getSString(gxt_sString), Generator.Generator.getFloat(number_int));
+            Generator.Generator.Write("045A: draw_text_1number {0} {1} GXT {2} number {3}", Generator.Generator.getFloat(x_float), Generator.Generator.getFloat(y_float), Generator.Generator.getSString(gxt_sString), Generator.Generator.getInt(number_int));
             return draw;
         }
 
         public static Drawing display_text_with_2numbers(this Drawing draw, object x_float, object y_float, object gxt_sString, object number1_int, object number2_int)
         {
-            Generator.Generator.Write("0459: draw_text_2numbers {0} {1} GXT {2} numbers {3} {4}", Generator.Generator.getFloat(x_float), Generator.Generator.getFloat(y_float), Generator.Generator.getSString(gxt_sString), Generator.Generator.getFloat(number1_int), Generator.Generator.getFloat(number2_int));
+            Generator.Generator.Write("045B: draw_text_2numbers {0} {1} GXT {2} numbers {3} {4}", Generator.Generator.getFloat(x_float), Generator.Generator.getFloat(y_float), Generator.Generator.getSString(gxt_sString), Generator.Generator.getInt(number1_int), Generator.Generator.getInt(number2_int));
             return draw;
         }
 
@@ -587,7 +587,7 @@ namespace GTA.VC
         /// <param name="hActor">Specific Pedestrian</param>
         /// <param name="hTarget">Specific Object</param>
         /// <returns></returns>
-        public static Actor kill_object(this Actor hActor, Player hTarget)
+        public static Actor kill_object(this Actor hActor, Object hTarget)
         {
             Generator.Generator.Write("01D8: set_actor {0} kill_object {1}", hActor, hTarget);
             return hActor;
@@ -1079,10 +1079,9 @@ namespace GTA.VC
         /// <param name="hActor">Specific Pedestrian</param>
         /// <param name="actorType_int">Pedestrain Type who dead (number/numbervar)</param>
         /// <returns></returns>
-        public static Actor can_see_dead_actor(this Actor hActor, object actorType_int)
+        public static Condition can_see_dead_actor(this Actor hActor, object actorType_int)
         {
-            Generator.Generator.Write("0480:     actor {0} looking_at_death_of_actor_pedtype {1}", hActor, Generator.Generator.getInt(actorType_int));
-            return hActor;
+            return new Condition("0480:     actor {0} looking_at_death_of_actor_pedtype {1}", hActor, Generator.Generator.getInt(actorType_int));
         }
 
         /// <summary>
@@ -1640,7 +1639,7 @@ namespace GTA.VC
         /// <returns></returns>
         public static Condition is_in_any_bike(this Actor hActor)
         {
-            return new Condition("044A:     actor {0} driving_a_motorbike", hActor);
+            return new Condition("047A:     actor {0} driving_a_motorbike", hActor);
         }
 
         /// <summary>
@@ -2366,7 +2365,7 @@ namespace GTA.VC
         /// <returns></returns>
         public static Player give_weapon(this Player hPlayer, object weaponType_int, object ammoCount_int)
         {
-            Generator.Generator.Write("01B2: give_actor {0} weapon {1} ammo {2}", hPlayer, Generator.Generator.getInt(weaponType_int), Generator.Generator.getInt(ammoCount_int));
+            Generator.Generator.Write("01B1: give_player {0} weapon {1} ammo {2}", hPlayer, Generator.Generator.getInt(weaponType_int), Generator.Generator.getInt(ammoCount_int));
             return hPlayer;
         }
 
@@ -2800,7 +2799,7 @@ namespace GTA.VC
         /// <returns></returns>
         public static Condition is_in_any_bike(this Player hPlayer)
         {
-            return new Condition("044A:     player {0} driving_a_motorbike", hPlayer);
+            return new Condition("047E:     player {0} driving_a_motorbike", hPlayer);
         }
 
         /// <summary>
