@@ -81,7 +81,7 @@ namespace GTA.SA.Plugins
         public void Recreate(bool increment_counter = false)
         {
             if (increment_counter) counter += 1;
-            Generator.Generator.Write("004F: create_thread @{0}{1}", currentThreadName, "");
+            Generator.Generator.Write("004F: create_thread @{0}", currentThreadName);
         }
         public void ChangeIcon(RadarIconID iconID_int) => icon.value = iconID_int;
         public void Move(double x_float, double y_float, double z_float)
@@ -131,7 +131,7 @@ namespace GTA.SA.Plugins
             counter = Int.global(globalIndex2);
             BaseScript.or(0 > counter, counter >= missions.Length, () => { BaseScript.jump("END"); });
             BaseScript.set_wasted_busted_check(false);
-            marker = RadarMarker.global(globalIndex1).create_long_range((object)iconID_int, (object)x_float, (object)y_float, (object)z_float);
+            marker = RadarMarker.global(globalIndex1).create_long_range(iconID_int, x_float, y_float, z_float);
             BaseScript.jf(BaseScript.DefaultWaitTime, new Condition[]
                 {
                     BaseScript.OnMission == false,
@@ -163,7 +163,7 @@ namespace GTA.SA.Plugins
         public void Recreate(bool increment_counter = false)
         {
             if (increment_counter) counter += 1;
-            Generator.Generator.Write("004F: create_thread @{0}{1}", currentThreadName, "");
+            Generator.Generator.Write("004F: create_thread @{0}", currentThreadName);
         }
         [System.Obsolete]
         public override string ToString()
@@ -248,7 +248,7 @@ namespace GTA.SA.Plugins
         public void Recreate(bool increment_counter = false)
         {
             if (increment_counter) counter += 1;
-            Generator.Generator.Write("004F: create_thread @{0}{1}", currentThreadName, "");
+            Generator.Generator.Write("004F: create_thread @{0}", currentThreadName);
         }
         public void ChangeIcon(RadarIconID iconID_int) => icon.value = iconID_int;
         public void Move(double x_float, double y_float, double z_float)
