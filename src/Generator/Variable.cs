@@ -127,9 +127,8 @@ namespace GTA.Generator
                 if (this is Float)
                 {
                     string s = Generator.getFloat(value);
-                    if (value is Float)
+                    if (value is Float f)
                     {
-                        Float f = (Float)value;
                         if (IsGlobal)
                         {
                             Generator.Write(f.IsGlobal
@@ -155,9 +154,8 @@ namespace GTA.Generator
 
                 }
                 string s1 = Generator.getInt(value);
-                if (value is Variable)
+                if (value is Variable n)
                 {
-                    Variable n = (Variable)value;
                     if (IsGlobal)
                     {
                         Generator.Write(n.IsGlobal
@@ -290,9 +288,8 @@ namespace GTA.Generator
                     ? "0038:     {0} == {1} // $ == ? (int)"
                     : "0039:     {0} == {1} // @ == ? (int)", v, Generator.getBool(o));
             }
-            if (o is Variable)
+            if (o is Variable n)
             {
-                Variable n = (Variable)o;
                 if (v.IsGlobal)
                 {
                     return new Condition(n.IsGlobal
