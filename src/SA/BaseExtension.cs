@@ -39,8 +39,8 @@ namespace GTA.SA {
 		public static Int set_bit(this Int int_val, object bitNumber_byte) {
 			getByte(bitNumber_byte);
 
-			if(bitNumber_byte is int) {
-				if((int)bitNumber_byte > 31) {
+			if(bitNumber_byte is int bitNumber) {
+				if(bitNumber > 31) {
 					throw new Exception(string.Format("{0}: max value 'bitNumber_byte' is {1}!", CurrentScript, 31));
 				}
 
@@ -65,8 +65,8 @@ namespace GTA.SA {
 		public static Int clear_bit(this Int int_val, object bitNumber_byte) {
 			getByte(bitNumber_byte);
 
-			if(bitNumber_byte is int) {
-				if((int)bitNumber_byte > 31) {
+			if(bitNumber_byte is int bitNumber) {
+				if(bitNumber > 31) {
 					throw new Exception(string.Format("{0}: max value 'bitNumber_byte' is {1}!", CurrentScript, 31));
 				}
 
@@ -133,8 +133,8 @@ namespace GTA.SA {
 		public static Condition is_bit_set(this Int val, object bitNumber_byte) {
 			getByte(bitNumber_byte);
 
-			if(bitNumber_byte is int) {
-				if((int)bitNumber_byte > 31) {
+			if(bitNumber_byte is int bitNumber) {
+				if(bitNumber > 31) {
 					throw new Exception(string.Format("{0}: max value 'bitNumber_byte' is {1}!", CurrentScript, 31));
 				}
 
